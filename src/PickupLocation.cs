@@ -1,0 +1,31 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace fenroVel
+{
+    [Serializable]
+    [DataContract]
+    public class PickupLocation
+    {
+        /// <summary>
+        /// PlaceID is the town; SubPlaceID is the exact pickup point inside it.
+        /// </summary>
+        [DataMember]
+        public Int32 PlaceID { get; set; }
+
+        [DataMember]
+        public String PlaceName { get; set; }
+
+        [DataMember]
+        public String PlaceNameOTH { get; set; }
+
+        [DataMember]
+        public Int32 SubPlaceID { get; set; }
+
+        [DataMember]
+        public String SubPlaceName { get; set; }
+
+        [DataMember]
+        public String SubPlaceNameOTH { get; set; }
+    }
+}
