@@ -2,16 +2,10 @@ using System;
 using System.Collections.Concurrent;
 using System.Data;
 using System.Web;
-using Newtonsoft.Json;
-using CrystalDecisions.Windows.Forms;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Microsoft.AspNet.Identity;
 using System.Data.SqlClient;
 using System.Transactions;
-using DataLayer;
-using TALTEVO.DataLayer;
-using fenriNo;
 using System.ServiceModel;
 
 namespace fenroVel

@@ -353,10 +353,10 @@ namespace fenroVel
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.taltevo_SelectAgentVisibleRouteTemplatePurchaseAll")]
-		public ISingleResult<taltevo_SelectAgentVisibleRouteTemplatePurchaseAllResult> taltevo_SelectAgentVisibleRouteTemplatePurchaseAll([global::System.Data.Linq.Mapping.ParameterAttribute(Name="AgentRouteTemplate_ID", DbType="Int")] System.Nullable<int> agentRouteTemplate_ID)
+		public ISingleResult<usp_SelectAgentVisibleRouteTemplatePurchaseAllResult> taltevo_SelectAgentVisibleRouteTemplatePurchaseAll([global::System.Data.Linq.Mapping.ParameterAttribute(Name="AgentRouteTemplate_ID", DbType="Int")] System.Nullable<int> agentRouteTemplate_ID)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), agentRouteTemplate_ID);
-			return ((ISingleResult<taltevo_SelectAgentVisibleRouteTemplatePurchaseAllResult>)(result.ReturnValue));
+			return ((ISingleResult<usp_SelectAgentVisibleRouteTemplatePurchaseAllResult>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.usp_Select_FeatureControl")]

@@ -9,8 +9,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Web;
 using System.Web.UI;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
@@ -24,7 +22,6 @@ using System.Web.SessionState;
 using System.IO.Ports;
 using System.Net.Sockets;
 using System.Net;
-using System.ServiceProcess;
 using System.Web.Configuration;
 using System.Transactions;
 

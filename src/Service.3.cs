@@ -465,7 +465,7 @@ namespace fenroVel
                                 decimal Downpayment = 0; // Downpayment only applies to these companies
                                 if (login.Company_ID == 304 || login.Company_ID == 44)
                                 {
-                                    var reserveTrans = db.usp_Select_ReserveTransaction(i.Schedule_GUID, i.Seat_Number).Where(rt => rt.IsCancelled == false).FirstOrDefault();
+                                    var reserveTrans = db.usp_Select_ReserveTransaction(i.Schedule_GUID, i.Seat_Number).Where(rt => rt.Status == "N").FirstOrDefault();
                                     if (reserveTrans != null)
                                     {
                                         Downpayment = Convert.ToDecimal(reserveTrans.Downpayment.ToString());

@@ -825,6 +825,114 @@ namespace fenroVel
             }
         }
 
+
+        public List<SalesSummary> GetSalesSummary(string companyID, string loginID, string fromDate, string toDate, string CoachGroupSettingID)
+        {
+            try
+            {
+                if (IsRequestTokenValid())
+                {
+                    EBKDBDataContext dbEBK = new EBKDBDataContext();
+
+                    var summaries = new List<SalesSummary>();
+
+                    foreach (var trip in dbEBK.usp_report_agg_summary_v2(fromDate, toDate, Convert.ToInt32(companyID), "All", "Departure_date", "ASC", Convert.ToInt32(CoachGroupSettingID), 0))
+                    {
+                        summaries.Add(new SalesSummary
+                        {
+                            CoachNumber = trip.Coach_Number,
+                            ScheduleGUID = trip.GUID,
+                            FromPlace = trip.FromPlace,
+                            ToPlace = trip.ToPlace,
+                            DapartureDate = trip.Departure_date,
+                            SeatPurchased = trip.Seat_Booked ?? 0,
+                            SeatEmpty = trip.Seat_Empty ?? 0,
+                            SeatReserved = trip.Seat_Reserved ?? 0,
+                            SeatMerchant = trip.Seat_Merchant ?? 0,
+                            SeatBlocked = trip.Seat_Blocked ?? 0,
+                            SeatHangus = trip.Seat_Hangus ?? 0,
+                            SeatTotal = trip.Seat_Total ?? 0
+                        });
+                    }
+
+                    return summaries;
+                }
+                else
+                {
+                    WebOperationContext.Current.OutgoingResponse.StatusCode = HttpStatusCode.Unauthorized;
+                    return null;
+                }
+            }
+            catch (Exception ex)
+            {
+                OutgoingWebResponseContext wro = WebOperationContext.Current.OutgoingResponse;
+                wro.StatusCode = HttpStatusCode.InternalServerError;
+                wro.StatusDescription = ex.Message.Replace("\r\n", "");
+                return null;
+            }
+        }
+
+        public List<SalesSummaryDetails> GetSalesSummaryDetails(string scheduleGUID)
+        {
+            try
+            {
+                if (IsRequestTokenValid())
+                {
+                    EBKDBDataContext dbEBK = new EBKDBDataContext();
+
+                    var details = new List<SalesSummaryDetails>();
+
+                    foreach (var leg in dbEBK.usp_report_agg_summary_detail(scheduleGUID))
+                    {
+                        details.Add(new SalesSummaryDetails
+                        {
+                            FromPlace = leg.FromPlace,
+                            FromSubPlace = leg.FromSubPlace,
+                            Toplace = leg.Toplace,
+                            ToSubPlace = leg.ToSubPlace,
+                            TicketCost = leg.TicketCost ?? 0,
+                            SeatPurchased = leg.Seat_booked,
+                            SeatReserved = leg.Seat_Reserved,
+                            SeatBlocked = leg.Seat_Blocked,
+                            SeatHangus = leg.Seat_Hangus
+                        });
+                    }
+
+                    return details;
+                }
+                else
+                {
+                    WebOperationContext.Current.OutgoingResponse.StatusCode = HttpStatusCode.Unauthorized;
+                    return null;
+                }
+            }
+            catch (Exception ex)
+            {
+                OutgoingWebResponseContext wro = WebOperationContext.Current.OutgoingResponse;
+                wro.StatusCode = HttpStatusCode.InternalServerError;
+                wro.StatusDescription = ex.Message.Replace("\r\n", "");
+                return null;
+            }
+        }
+
+        // The Authorization header of the current request holds a token that AuthUtil accepts.
+        private bool IsRequestTokenValid()
+        {
+            Message messageReceived = OperationContext.Current.RequestContext.RequestMessage;
+            if (messageReceived != null)
+            {
+                HttpRequestMessageProperty requestProperty = (HttpRequestMessageProperty)messageReceived.Properties[HttpRequestMessageProperty.Name];
+                if (requestProperty != null)
+                {
+                    string token = requestProperty.Headers[HttpRequestHeader.Authorization];
+                    if (!String.IsNullOrEmpty(token))
+                    {
+                        return AuthUtil.IsTokenValid(token);
+                    }
+                }
+            }
+            return false;
+        }
         #endregion
     } // end of class Service
 } // end of namespace fenroVel

@@ -609,6 +609,38 @@ namespace fenroVel
             }
         }
 
+        public List<CoachGroup> GetCoachGroup(string companyID)
+        {
+            try
+            {
+                if (IsRequestTokenValid())
+                {
+                    EBKDBDataContext ctx = new EBKDBDataContext();
+
+                    List<CoachGroup> coachGroups = new List<CoachGroup>();
+
+                    foreach (var col in ctx.usp_Select_CoachGroupName(Convert.ToInt32(companyID)))
+                    {
+                        coachGroups.Add(new CoachGroup() { CoachGroupID = col.CoachGroup_ID, CoachGroupName = col.CoachGroup_Name });
+                    }
+
+                    return coachGroups;
+                }
+                else
+                {
+                    WebOperationContext.Current.OutgoingResponse.StatusCode = System.Net.HttpStatusCode.Unauthorized;
+                    return null;
+                }
+            }
+            catch (Exception e)
+            {
+                OutgoingWebResponseContext ctx = WebOperationContext.Current.OutgoingResponse;
+                ctx.StatusCode = HttpStatusCode.InternalServerError;
+                ctx.StatusDescription = e.Message.Replace("\r\n", "");
+                return null;
+            }
+        }
+
         public List<PickupLocation> GetPickupLocation(string companyID, string branchID, string branchSubPlaceID)
         {
             try
@@ -760,7 +792,7 @@ namespace fenroVel
                             {
                                 access = 0;
 
-                                foreach (taltevo_SelectAgentVisibleRouteTemplatePurchaseAllResult row2 in row1)
+                                foreach (usp_SelectAgentVisibleRouteTemplatePurchaseAllResult row2 in row1)
                                 {
                                     int AgentVisibleRouteTemplate_FromPlaceID = row2.FromPlaceID;
                                     int AgentVisibleRouteTemplate_FromSubPlaceID = row2.FromSubPlaceID;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Linq;
 using System.Data.OleDb;
-using System.Diagnostics.Eventing;
 using System.Runtime.Serialization.Json;
 using System.ServiceModel;
 using System.ServiceModel.Activation;

@@ -160,7 +160,7 @@ namespace fenroVel
                     foreach (var coachSeatID in totalReservedSeat)
                     {
                         var dtt = db
-                            .bkg_Select_CoachSeat_byGUID(schedGUID).Where(x => x.CoachSeat_ID == coachSeatID)
+                            .bkg_Select_CoachSeat_byGUID(schedGUID).Where(x => x.Coach_Seat_ID.ToString() == coachSeatID)
                             .ToList();
 
                         foreach (var trans in dtt)
