@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # ./run.sh test   builds everything, starts MariaDB, the SQL Server stand-in (stubs/) and the service, runs the tests
 # ./run.sh start  starts the same, then the service in the foreground (Ctrl+C stops it)
+# ./run.sh up     starts them all in the background and returns (keeps the database; for trying jobs by hand)
 # ./run.sh stop   stops the stand-in and the service that an earlier run left behind
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -104,11 +105,21 @@ case "${1:-}" in
         cd host/bin/Debug/net48
         mono fenroVel.Host.exe
         ;;
+    up)
+        install_missing
+        stop_started
+        build
+        start_mariadb
+        mariadb -e "USE Zalrefen" 2>/dev/null || create_database
+        start_listener
+        start_service_background
+        echo "Service at $SERVICE_URL; logs in $RUN"
+        ;;
     stop)
         stop_started
         ;;
     *)
-        echo "usage: ./run.sh test|start|stop" >&2
+        echo "usage: ./run.sh test|start|up|stop" >&2
         exit 2
         ;;
 esac

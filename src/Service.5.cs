@@ -394,7 +394,7 @@ namespace fenroVel
                     bool isPurchased = false;
                     foreach (var seatID in selectedSeatIDs)
                     {
-                        var coachSeatList = context.bkg_Select_CoachSeat_byGUID(sequenceGuid).Where(L => L.Seat_Number == seatID);
+                        var coachSeatList = context.bkg_Select_CoachSeat_byGUID(sequenceGuid).Where(L => L.Coach_Seat_ID.ToString() == seatID);
                         foreach (var coachSeat in coachSeatList)
                         {
                             string strSeat = coachSeat.Seat_Number;

@@ -248,7 +248,7 @@ namespace fenroVel
 
                             #region 2. done
                             top_up_amount = top_up_amount_before_surcharge + surcharge;
-                            result.TopUpAmount = top_up_amount;
+                            result.TopUpAmount += top_up_amount;
                             result.Currency = fetched_sales[0].Currency;
                             #endregion
 

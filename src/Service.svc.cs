@@ -266,7 +266,7 @@ namespace fenroVel {
                         int PlaceID = string.IsNullOrEmpty(counterDiscount.Place_Id.ToString()) ? 0 : Convert.ToInt32(counterDiscount.Place_Id.ToString());
 
                         if (UserID == userData.User_ID && fromPlaceID == PlaceID.ToString() || UserID == userData.User_ID && PlaceID == 0) {
-                            removeList.Add(counter);
+                            removeList.Add(counterDiscount.ID);
                         }
 
                         counter++;
@@ -274,7 +274,7 @@ namespace fenroVel {
                     }
 
                     if (removeList.Count > 0) {
-                        getCounterDiscountList.RemoveAll(r => removeList.Any(a => a != r.ID));
+                        getCounterDiscountList.RemoveAll(r => !removeList.Contains(r.ID));
                     }
 
                     foreach (usp_Select_CounterDiscountResult counterDiscount in getCounterDiscountList) {
