@@ -29,6 +29,8 @@ namespace fenroVel
             APILog log = new APILog
             {
                 CorrelationID = Guid.NewGuid().ToString(),
+                Token = "",
+                RequestMethod = "",
                 RequestInfo = request.Headers.To == null ? "" : request.Headers.To.ToString(),
                 RequestTime = DateTime.Now
             };
@@ -38,7 +40,7 @@ namespace fenroVel
             {
                 HttpRequestMessageProperty httpRequest = (HttpRequestMessageProperty)property;
                 log.RequestMethod = httpRequest.Method;
-                log.Token = httpRequest.Headers[HttpRequestHeader.Authorization];
+                log.Token = httpRequest.Headers[HttpRequestHeader.Authorization] ?? "";
             }
 
             log.RequestMessage = request.IsEmpty ? "" : ReadAndRestore(ref request);
