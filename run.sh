@@ -31,6 +31,10 @@ stop_started() {
             rm -f "$RUN/$name.pid"
         fi
     done
+    # and any copy that an earlier, overlapping run left holding the ports
+    pkill -f "^mono fenroVel.Host.exe" 2>/dev/null || true
+    pkill -f "^dotnet bin/Debug/net10.0/TdsListener.dll" 2>/dev/null || true
+    sleep 0.5
 }
 
 wait_for() {  # wait_for WHAT COMMAND...
