@@ -749,7 +749,8 @@ CREATE TABLE Merchant_Reserve (
 
 -- Money side of a reservation (down payment per seat). usp_Insert_ReserveTransaction, usp_Select_ReserveTransaction,
 -- usp_Update_ReserveTransaction (sets SubTransaction_ID / CloseSale_ID when the seat is bought),
--- usp_Update_ReserveTransaction_Transfer. Status: 'N' = open reservation (set on insert).
+-- usp_Update_ReserveTransaction_Transfer. Status: 'N' = open reservation (set on insert),
+-- 'S' = closed by the sale of the seat (purchaseReservedTicket).
 CREATE TABLE ReserveTransaction (
     ReserveTransaction_ID INT AUTO_INCREMENT PRIMARY KEY,
     Schedule_GUID         VARCHAR(50)   NOT NULL,
