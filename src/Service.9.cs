@@ -389,7 +389,7 @@ namespace fenroVel
                             if (l1.Company_ID == 78 || l1.Company_ID == 33 || l1.Company_ID == 69 || l1.Company_ID == 63 || (l1.Company_ID >= 80 && l1.Company_ID != 945))
                             {
                                 bool doDelRqst = true;
-                                ISingleResult<usp_Select_DeletedTicket_ByScheduleGUIDResult> delTktResult = EIMAKIOSKDB.usp_Select_DeletedTicket_ByScheduleGUID(Schedule_GUID, l1.Company_ID.ToString());
+                                List<usp_Select_DeletedTicket_ByScheduleGUIDResult> delTktResult = EIMAKIOSKDB.usp_Select_DeletedTicket_ByScheduleGUID(Schedule_GUID, l1.Company_ID.ToString()).ToList();
                                 if (delTktResult != null)
                                 {
                                     if (drSingle["Train_Deck"].ToString() != "")
