@@ -167,22 +167,31 @@ BEGIN
     RETURN 0;
 END //
 
--- Records a device as verified for a login and code (one row per type, login, code and device): 0 done.
+-- Helper of the two writers below (not called by the service): records a device as verified for a login
+-- and code, one row per type (1 the TALTEVO procedures, 2 the TALTEVO2 ones), login, code and device: 0 done.
+DROP FUNCTION IF EXISTS stub_InsertVerificationSuccess //
+CREATE FUNCTION stub_InsertVerificationSuccess(p_Type INT, p_Login_ID VARCHAR(50), p_Code VARCHAR(50), p_DeviceID VARCHAR(100),
+                                               p_PhoneNumber VARCHAR(50), p_GPS VARCHAR(50)) RETURNS INT
+    MODIFIES SQL DATA
+BEGIN
+    IF EXISTS (SELECT 1 FROM OTP_Verification WHERE Verification_Type = p_Type
+               AND Login_ID = p_Login_ID AND Code = p_Code AND DeviceID = p_DeviceID) THEN
+        UPDATE OTP_Verification
+        SET Status = 1, PhoneNumber = p_PhoneNumber, GPS = p_GPS, Update_Date = NOW()
+        WHERE Verification_Type = p_Type AND Login_ID = p_Login_ID AND Code = p_Code AND DeviceID = p_DeviceID;
+    ELSE
+        INSERT INTO OTP_Verification (Verification_Type, Login_ID, Code, DeviceID, PhoneNumber, GPS, Status)
+        VALUES (p_Type, p_Login_ID, p_Code, p_DeviceID, p_PhoneNumber, p_GPS, 1);
+    END IF;
+    RETURN 0;
+END //
+
 DROP FUNCTION IF EXISTS otp_InsertVerificationSuccessTALTEVO //
 CREATE FUNCTION otp_InsertVerificationSuccessTALTEVO(p_Login_ID VARCHAR(50), p_Code VARCHAR(50), p_DeviceID VARCHAR(100),
                                                      p_PhoneNumber VARCHAR(50), p_GPS VARCHAR(50)) RETURNS INT
     MODIFIES SQL DATA
 BEGIN
-    IF EXISTS (SELECT 1 FROM OTP_Verification WHERE Verification_Type = 1
-               AND Login_ID = p_Login_ID AND Code = p_Code AND DeviceID = p_DeviceID) THEN
-        UPDATE OTP_Verification
-        SET Status = 1, PhoneNumber = p_PhoneNumber, GPS = p_GPS, Update_Date = NOW()
-        WHERE Verification_Type = 1 AND Login_ID = p_Login_ID AND Code = p_Code AND DeviceID = p_DeviceID;
-    ELSE
-        INSERT INTO OTP_Verification (Verification_Type, Login_ID, Code, DeviceID, PhoneNumber, GPS, Status)
-        VALUES (1, p_Login_ID, p_Code, p_DeviceID, p_PhoneNumber, p_GPS, 1);
-    END IF;
-    RETURN 0;
+    RETURN stub_InsertVerificationSuccess(1, p_Login_ID, p_Code, p_DeviceID, p_PhoneNumber, p_GPS);
 END //
 
 DROP FUNCTION IF EXISTS otp_InsertVerificationSuccessTALTEVO2 //
@@ -190,16 +199,7 @@ CREATE FUNCTION otp_InsertVerificationSuccessTALTEVO2(p_Login_ID VARCHAR(50), p_
                                                       p_PhoneNumber VARCHAR(50), p_GPS VARCHAR(50)) RETURNS INT
     MODIFIES SQL DATA
 BEGIN
-    IF EXISTS (SELECT 1 FROM OTP_Verification WHERE Verification_Type = 2
-               AND Login_ID = p_Login_ID AND Code = p_Code AND DeviceID = p_DeviceID) THEN
-        UPDATE OTP_Verification
-        SET Status = 1, PhoneNumber = p_PhoneNumber, GPS = p_GPS, Update_Date = NOW()
-        WHERE Verification_Type = 2 AND Login_ID = p_Login_ID AND Code = p_Code AND DeviceID = p_DeviceID;
-    ELSE
-        INSERT INTO OTP_Verification (Verification_Type, Login_ID, Code, DeviceID, PhoneNumber, GPS, Status)
-        VALUES (2, p_Login_ID, p_Code, p_DeviceID, p_PhoneNumber, p_GPS, 1);
-    END IF;
-    RETURN 0;
+    RETURN stub_InsertVerificationSuccess(2, p_Login_ID, p_Code, p_DeviceID, p_PhoneNumber, p_GPS);
 END //
 
 -- One row when the device is verified for the login and code, none otherwise.

@@ -246,35 +246,33 @@ BEGIN
     ORDER BY CoachGroupName, CoachGroupID;
 END //
 
--- The active pick-up points of a company; p_BranchID 0 = any branch; p_SubPlaceID 0 = those offered from
+-- Helper of the two location readers below (not called by the service): the active points of a company of
+-- one type ('P' pick-up, 'D' drop-off); p_BranchID 0 = any branch; p_SubPlaceID 0 = those offered from
 -- every branch sub-place, else those offered from that sub-place or from every one (Branch_SubPlace_ID 0).
-DROP PROCEDURE IF EXISTS usp_Select_Pickup_Location_fenroVel //
-CREATE PROCEDURE usp_Select_Pickup_Location_fenroVel(IN p_CompanyID INT, IN p_BranchID INT, IN p_SubPlaceID INT)
+DROP PROCEDURE IF EXISTS stub_Select_Location //
+CREATE PROCEDURE stub_Select_Location(IN p_Type CHAR(1), IN p_CompanyID INT, IN p_BranchID INT, IN p_SubPlaceID INT)
 BEGIN
     SELECT l.Place_ID, p.Place_Name, p.Place_Name_OTH, l.SubPlace_ID, s.SubPlace_Name, s.SubPlace_Name_OTH
     FROM Pickup_Dropoff_Location l
     JOIN Places p ON p.Place_ID = l.Place_ID
     JOIN SubPlaces s ON s.SubPlace_ID = l.SubPlace_ID
-    WHERE l.Company_ID = p_CompanyID AND l.Location_Type = 'P' AND l.Active = 1
+    WHERE l.Company_ID = p_CompanyID AND l.Location_Type = p_Type AND l.Active = 1
       AND (IFNULL(p_BranchID, 0) = 0 OR l.Branch_ID IN (0, p_BranchID))
       AND (IFNULL(p_SubPlaceID, 0) = 0 OR l.Branch_SubPlace_ID IN (0, p_SubPlaceID))
     GROUP BY l.Place_ID, p.Place_Name, p.Place_Name_OTH, l.SubPlace_ID, s.SubPlace_Name, s.SubPlace_Name_OTH
     ORDER BY MIN(l.Sort_Order), p.Place_Name, s.SubPlace_Name;
 END //
 
--- The active drop-off points of a company (parameters as for the pick-up points).
+DROP PROCEDURE IF EXISTS usp_Select_Pickup_Location_fenroVel //
+CREATE PROCEDURE usp_Select_Pickup_Location_fenroVel(IN p_CompanyID INT, IN p_BranchID INT, IN p_SubPlaceID INT)
+BEGIN
+    CALL stub_Select_Location('P', p_CompanyID, p_BranchID, p_SubPlaceID);
+END //
+
 DROP PROCEDURE IF EXISTS usp_Select_Dropoff_Location_fenroVel //
 CREATE PROCEDURE usp_Select_Dropoff_Location_fenroVel(IN p_CompanyID INT, IN p_BranchID INT, IN p_SubPlaceID INT)
 BEGIN
-    SELECT l.Place_ID, p.Place_Name, p.Place_Name_OTH, l.SubPlace_ID, s.SubPlace_Name, s.SubPlace_Name_OTH
-    FROM Pickup_Dropoff_Location l
-    JOIN Places p ON p.Place_ID = l.Place_ID
-    JOIN SubPlaces s ON s.SubPlace_ID = l.SubPlace_ID
-    WHERE l.Company_ID = p_CompanyID AND l.Location_Type = 'D' AND l.Active = 1
-      AND (IFNULL(p_BranchID, 0) = 0 OR l.Branch_ID IN (0, p_BranchID))
-      AND (IFNULL(p_SubPlaceID, 0) = 0 OR l.Branch_SubPlace_ID IN (0, p_SubPlaceID))
-    GROUP BY l.Place_ID, p.Place_Name, p.Place_Name_OTH, l.SubPlace_ID, s.SubPlace_Name, s.SubPlace_Name_OTH
-    ORDER BY MIN(l.Sort_Order), p.Place_Name, s.SubPlace_Name;
+    CALL stub_Select_Location('D', p_CompanyID, p_BranchID, p_SubPlaceID);
 END //
 
 -- The routes of an agent's visible route template that are in force now (0 = any place / sub-place).
