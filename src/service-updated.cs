@@ -171,7 +171,7 @@ namespace fenroVel
                             if (user.Company_ID == 304 || user.Company_ID == 44)
                             {
                                 var reserve = db
-                                    .usp_Select_ReserveTransaction(trans.Schedule_GUID, trans.Seat_Number).Where(x => x.Status == null || x.Status == "0")
+                                    .usp_Select_ReserveTransaction(trans.Schedule_GUID, trans.Seat_Number).Where(x => x.Status == "N")
                                     .FirstOrDefault();
                                 if (reserve != null)
                                 {

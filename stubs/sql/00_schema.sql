@@ -1,6 +1,6 @@
 -- 00_schema.sql: tables of database `Zalrefen`.
--- Part of the SQL Server stand-in for local runs and tests (see ../../shared/design.md,
--- "The SQL Server stand-in"): the TDS listener turns each LINQ to SQL stored-procedure call
+-- Part of the SQL Server stand-in for local runs and tests (see ../../README.md,
+-- "Layout"): the TDS listener turns each LINQ to SQL stored-procedure call
 -- into a call of the MariaDB routine of the same name; the routines (written per area in the
 -- later stubs/sql/*.sql files) are plain SELECT/INSERT/UPDATE/DELETE over these tables.
 --
@@ -238,7 +238,7 @@ CREATE TABLE OTP_Verification (
 -- Places, sub-places, pick-up / drop-off points
 -- ---------------------------------------------------------------------------------------
 
--- Places (towns). usp_Select_Places2 (@Place_ID 0 = all; Company_ID 0 = shared by all companies),
+-- Places (towns). usp_Select_Places2 (@Place_ID 0 = all; @Company_ID 0 = the places of every company),
 -- joined for FromPlace/ToPlace names.
 CREATE TABLE Places (
     Place_ID            INT AUTO_INCREMENT PRIMARY KEY,

@@ -162,6 +162,23 @@ public class BookingTests
     }
 
     [Fact]
+    public async Task GetReservedTicketDownpayment_sums_the_down_payments_of_a_company_that_takes_them()
+    {
+        // company 44 takes down payments on reservations; its row is written with that id unless it is there
+        Db.Execute("INSERT IGNORE INTO Company (Company_ID, Company_Name) VALUES (@id, @name)", ("@id", 44), ("@name", "Company 44"));
+        var seller = await Fixtures.NewUser("Agent", companyID: 44);
+        var trip = Fixtures.NewTrip(44, DateTime.Now.AddDays(2), cost: 80m);
+        var reservation = Bookings.Reservation(seller, trip, 0, 1);
+        reservation["DownpaymentPerTicket"] = 20m;
+        Assert.Equal(0, (int)(await Bookings.Reserve(seller, reservation))["Status"]);
+
+        var reply = await Api.Post("getReservedTicketDownpayment", Bookings.ReservedOrder(seller, trip, 0, 1), seller.Token);
+
+        Assert.True((int)reply.Body["Status"] == 0, reply.Body.ToJsonString());
+        Assert.Equal((40m, 120m), ((decimal)reply.Body["Downpayment"], (decimal)reply.Body["Balance"]));
+    }
+
+    [Fact]
     public async Task PurchaseReservedTicket_sells_the_reserved_seat()
     {
         var (seller, trip) = await SellerAndTrip();
