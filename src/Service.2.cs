@@ -225,7 +225,7 @@ namespace fenroVel
                         return result;
                     }
 
-                    if (seat.CustomerName.Trim() == "" || seat.CustomerContact.Trim() == "")
+                    if (string.IsNullOrWhiteSpace(seat.CustomerName) || string.IsNullOrWhiteSpace(seat.CustomerContact))
                     {
                         result.Status = -4;
                         result.Message = "Make sure the name and contact fields are not empty.";
@@ -267,17 +267,16 @@ namespace fenroVel
                         return result;
                     }
 
-                    var scheduleDetails =
-                        db.usp_Select_Coach_Schedules_CoachScheduleID2(seat.CoachScheduleID);
+                    var schedule =
+                        db.usp_Select_Coach_Schedules_CoachScheduleID2(seat.CoachScheduleID).FirstOrDefault();
 
-                    if (scheduleDetails == null)
+                    if (schedule == null)
                     {
                         result.Status = -7;
                         result.Message = "Schedule data not found.";
                         return result;
                     }
 
-                    var schedule = scheduleDetails.FirstOrDefault();
                     var selectedSeats =
                         db.bkg_Select_CoachSeat_byGUID(seat.ScheduleGUID).ToList();
 
