@@ -63,7 +63,8 @@ namespace fenroVel
                         return response;
                     }
 
-                    EBKDBDataContext edc = new EBKDBDataContext();
+                    using (EBKDBDataContext edc = new EBKDBDataContext())
+                    {
 
                     //Check LoginID
                     usp_Select_User_Branch_LoginIDResult user = edc.usp_Select_User_Branch_LoginID(details.LoginID).FirstOrDefault();
@@ -83,7 +84,8 @@ namespace fenroVel
                     }
 
                     ISingleResult<usp_Select_Coach_Schedules_CoachScheduleID2Result> lstOriCoachSchedule = edc.usp_Select_Coach_Schedules_CoachScheduleID2(details.OriCoachScheduleID);
-                    if (lstOriCoachSchedule == null)
+                    usp_Select_Coach_Schedules_CoachScheduleID2Result oriCoachSchedule = lstOriCoachSchedule.FirstOrDefault();
+                    if (oriCoachSchedule == null)
                     {
                         response.Status = -5;
                         response.Message = "Original Schedule data not found.";
@@ -91,15 +93,13 @@ namespace fenroVel
                     }
 
                     ISingleResult<usp_Select_Coach_Schedules_CoachScheduleID2Result> lstNewCoachSchedule = edc.usp_Select_Coach_Schedules_CoachScheduleID2(details.NewCoachScheduleID);
-                    if (lstNewCoachSchedule == null)
+                    usp_Select_Coach_Schedules_CoachScheduleID2Result newCoachSchedule = lstNewCoachSchedule.FirstOrDefault();
+                    if (newCoachSchedule == null)
                     {
                         response.Status = -6;
                         response.Message = "New Schedule data not found.";
                         return response;
                     }
-
-                    usp_Select_Coach_Schedules_CoachScheduleID2Result oriCoachSchedule = lstOriCoachSchedule.FirstOrDefault();
-                    usp_Select_Coach_Schedules_CoachScheduleID2Result newCoachSchedule = lstNewCoachSchedule.FirstOrDefault();
 
                     DateTime currentDate = DateTime.Now;
                     DateTime.TryParse(oriCoachSchedule.Departure_Date.ToString(), out currentDate);
@@ -158,6 +158,8 @@ namespace fenroVel
 
                     string datetimeBlockRelease = "";
                     string dtNewReleaseDate = "";
+                    List<string> lstBlockRelease = new List<string>();
+                    List<string> lstNewReleaseDate = new List<string>();
 
                     TransactionOptions to = new TransactionOptions();
                     to.IsolationLevel = IsolationLevel.ReadCommitted;
@@ -171,6 +173,7 @@ namespace fenroVel
                         foreach (seatDetails d in details.SelectedNewSeatData)
                         {
                             seatDetails oriSeatdata = details.SelectedOriSeatData[index];
+                            dtNewReleaseDate = "";
                             datetimeBlockRelease = lstOriSeatData.Where(s => s.Seat_Number == oriSeatdata.seatNumber && s.Coach_Seat_ID == oriSeatdata.CoachSeatID).ToList()[0].Release_Date.ToString();
                             //Release timer
                             if (user.Company_ID == 304)
@@ -185,6 +188,8 @@ namespace fenroVel
                                     datetimeBlockRelease = dtNewReleaseDate;
                                 }
                             }
+                            lstBlockRelease.Add(datetimeBlockRelease);
+                            lstNewReleaseDate.Add(dtNewReleaseDate);
 
                             //Train - block seat using for bkg_Update_CoachSeat_byCoachSeatID
                             bool isTrainKL = false;
@@ -292,7 +297,7 @@ namespace fenroVel
                                 seatDetails newseatdata = details.SelectedNewSeatData[index];
                                 List<bkg_Select_Reserve_List_Reserve_IDResult> oldReserveList = edc.bkg_Select_Reserve_List_Reserve_ID(d.ReservedID).ToList();
 
-                                if (edc.bkg_Update_Reserve_List_Reserve_ID4(d.ReservedID, newseatdata.CoachSeatID, newCoachSchedule.GUID, newseatdata.seatNumber, details.LoginID, oldReserveList[0].Time_Stamp.ToArray(), newCoachSchedule.FromSubPlace, newCoachSchedule.ToSubPlace, lstNewScheduleFromSubPlaces[0].SubPlace_Name, lstNewScheduleToSubPlaces[0].SubPlace_Name, details.NewCoachScheduleID, 0, 0, (dtNewReleaseDate != "" ? Convert.ToDateTime(dtNewReleaseDate) : datetimeBlockRelease != "" ? Convert.ToDateTime(datetimeBlockRelease) : new DateTime(1900, 1, 1))) < 0)
+                                if (edc.bkg_Update_Reserve_List_Reserve_ID4(d.ReservedID, newseatdata.CoachSeatID, newCoachSchedule.GUID, newseatdata.seatNumber, details.LoginID, oldReserveList[0].Time_Stamp.ToArray(), newCoachSchedule.FromSubPlace, newCoachSchedule.ToSubPlace, lstNewScheduleFromSubPlaces[0].SubPlace_Name, lstNewScheduleToSubPlaces[0].SubPlace_Name, details.NewCoachScheduleID, 0, 0, (lstNewReleaseDate[index] != "" ? Convert.ToDateTime(lstNewReleaseDate[index]) : lstBlockRelease[index] != "" ? Convert.ToDateTime(lstBlockRelease[index]) : new DateTime(1900, 1, 1))) < 0)
                                 {
                                     Error = 1;
                                     break;
@@ -370,6 +375,7 @@ namespace fenroVel
                         }
                     }
                     return response;
+                    }
                 }
                 else
                 {
