@@ -278,9 +278,9 @@ namespace fenroVel
                     }
                     else
                     {
-                        if (String.IsNullOrEmpty(data.LoginID.ToString()) ||
-                            String.IsNullOrEmpty(data.OldPassword.ToString()) ||
-                            String.IsNullOrEmpty(data.NewPassword.ToString()))
+                        if (String.IsNullOrEmpty(data.LoginID) ||
+                            String.IsNullOrEmpty(data.OldPassword) ||
+                            String.IsNullOrEmpty(data.NewPassword))
                         {
                             returnData.Status = -3;
                             returnData.Message = "Missing data from POST.";
@@ -483,7 +483,7 @@ namespace fenroVel
                     // Check existence of agent's child for agent user
                     bool dataCheckInDone = false;
                     List<String> availableAgentsList = new List<string>();
-                    if (GetAccessRight(userAccess, 102) == "1")
+                    if (userInfo != null && GetAccessRight(userAccess, 102) == "1")
                     {
                         foreach (var agentDatum in dbEBK.usp_Select_Agents_TALTEVO(Convert.ToInt32(userID),
                                                                                 Convert.ToInt32(companyID)))
@@ -502,7 +502,7 @@ namespace fenroVel
 
                     var reports = dbEBK.usp_SalesReport2_1_Type(fromDate,
                                                                 toDate,
-                                                                (userInfo.Role == "Agent" || userInfo.Role == "CashAgent") ? 
+                                                                (userInfo != null && (userInfo.Role == "Agent" || userInfo.Role == "CashAgent")) ? 
                                                                 "Agent" : "All",
                                                                 Convert.ToInt32(companyID),
                                                                 reportType,
@@ -656,14 +656,17 @@ namespace fenroVel
                     // Check existence of agent's child for agent user
                     bool dataCheckInDone = false;
                     List<String> availableAgentsList = new List<string>();
-                    foreach (var agentDatum in dbEBK.usp_Select_Agents_TALTEVO(Convert.ToInt32(userID),
-                                                                            Convert.ToInt32(companyID)))
+                    if (userInfo != null)
                     {
-                        if (!availableAgentsList.Contains(agentDatum.Login_ID))
+                        foreach (var agentDatum in dbEBK.usp_Select_Agents_TALTEVO(Convert.ToInt32(userID),
+                                                                                Convert.ToInt32(companyID)))
                         {
-                            availableAgentsList.Add(agentDatum.Login_ID);
-                        } // if
-                    } // foreach
+                            if (!availableAgentsList.Contains(agentDatum.Login_ID))
+                            {
+                                availableAgentsList.Add(agentDatum.Login_ID);
+                            } // if
+                        } // foreach
+                    } // if
 
                     if (availableAgentsList.Count > 0)
                     {
