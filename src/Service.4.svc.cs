@@ -41,7 +41,7 @@ namespace fenroVel
 
                     bool isReporter = false;
                     List<string> hierarchyUsers = new List<string>();
-                    if (GetAccessRight(featureAccess, 102) == "1") {
+                    if (taltevoUser != null && GetAccessRight(featureAccess, 102) == "1") {
                         var data = dc.usp_Select_Agents_TALTEVO(Convert.ToInt32(taltevoUserId), Convert.ToInt32(companyID));
                         foreach (var item in data) {
                             if (!hierarchyUsers.Contains(item.Login_ID))
@@ -53,7 +53,7 @@ namespace fenroVel
                     }
 
                     var Reports = dc.usp_SalesReport2_1_Type(fromDate, toDate,
-                        taltevoUser.Role == "Agent" || taltevoUser.Role == "CashAgent" ? "Agent" : "All",
+                        taltevoUser != null && (taltevoUser.Role == "Agent" || taltevoUser.Role == "CashAgent") ? "Agent" : "All",
                         Convert.ToInt32(companyID), reportType, Convert.ToInt32(fromPlaceID), Convert.ToInt32(fromSubPlaceID),
                         Convert.ToInt32(toPlaceID), Convert.ToInt32(toSubPlaceID), Convert.ToInt32(scheduleCompanyId), "");
                     foreach (var r in Reports) {
@@ -164,10 +164,12 @@ namespace fenroVel
 
                     bool isReporter = false;
                     List<string> hierarchyUsers = new List<string>();
-                    var data = dc.usp_Select_Agents_TALTEVO(Convert.ToInt32(taltevoUserId), Convert.ToInt32(companyID));
-                    foreach (var item in data) {
-                        if (!hierarchyUsers.Contains(item.Login_ID))
-                            hierarchyUsers.Add(item.Login_ID);
+                    if (!string.IsNullOrEmpty(taltevoUserId)) {
+                        var data = dc.usp_Select_Agents_TALTEVO(Convert.ToInt32(taltevoUserId), Convert.ToInt32(companyID));
+                        foreach (var item in data) {
+                            if (!hierarchyUsers.Contains(item.Login_ID))
+                                hierarchyUsers.Add(item.Login_ID);
+                        }
                     }
                     if (hierarchyUsers.Count > 0) {
                         isReporter = true;
