@@ -71,7 +71,8 @@ namespace fenroVel
                             return rtnVal;
                         }
 
-                        EBKDBDataContext dbCtx = new EBKDBDataContext();
+                        using (EBKDBDataContext dbCtx = new EBKDBDataContext())
+                        {
 
                         usp_Select_User_Branch_LoginIDResult userData = dbCtx.usp_Select_User_Branch_LoginID(data.LoginID).FirstOrDefault();
                         if (userData == null)
@@ -164,7 +165,7 @@ namespace fenroVel
                                 seatItem = from s in seatData where s.Seat_Number == seatNumber select s;
                             }
 
-                            if (seatItem == null)
+                            if (seatItem == null || !seatItem.Any())
                             {
                                 rtnVal.Status = -12;
                                 rtnVal.Message = "Seat number not found.";
@@ -244,6 +245,7 @@ namespace fenroVel
                         rtnVal.RefundedAmount = TotalRefundedAmount;
                         rtnVal.Status = 0;
                         rtnVal.Message = "Success";
+                        }
                     }
 
 
