@@ -230,6 +230,10 @@ namespace fenroVel
                     {
                         _access = string.IsNullOrEmpty(_resultUser.FeatureAccess) ? "" : _resultUser.FeatureAccess;
                     }
+                    else
+                    {
+                        return list;
+                    }
 
                     CultureInfo ci = CultureInfo.GetCultureInfo("en-US");
 
@@ -419,7 +423,15 @@ namespace fenroVel
                                 }
 
                                 var _resultTransaction = DBConnect.usp_Select_SubTransaction_SubTransaction_ID(Convert.ToInt32(row.SubTransaction_ID)).FirstOrDefault();
+                                if (_resultTransaction == null)
+                                {
+                                    continue;
+                                }
                                 var _scheduleCoach2 = DBConnect.usp_Select_Coach_Schedules_CoachSchedule_ID2(_resultTransaction.CoachSchedule_ID).FirstOrDefault();
+                                if (_scheduleCoach2 == null)
+                                {
+                                    continue;
+                                }
                                 var _resultFrom = DBConnect.usp_Select_SubPlaces_SubPlacesID(Convert.ToInt32(_scheduleCoach2.FromSubPlace));
                                 var _resultTo = DBConnect.usp_Select_SubPlaces_SubPlacesID(Convert.ToInt32(_scheduleCoach2.ToSubPlace));
 
