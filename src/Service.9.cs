@@ -257,14 +257,14 @@ namespace fenroVel
 
                             if (!string.IsNullOrEmpty(DeckID))
                             {
-                                seatResult = coachseatResult.Where(s => s.Seat_Number == Seat_Number && s.DeckID == DeckID);
+                                seatResult = coachseatResult.Where(s => s.Seat_Number == Seat_Number && s.DeckID == DeckID).ToList();
                             }
                             else
                             {
-                                seatResult = coachseatResult.Where(s => s.Seat_Number == Seat_Number);
+                                seatResult = coachseatResult.Where(s => s.Seat_Number == Seat_Number).ToList();
                             }
 
-                            if (seatResult == null)
+                            if (seatResult == null || !seatResult.Any())
                             {
                                 rslt.Status = -12;
                                 rslt.Message = "Seat number not found.";
@@ -395,12 +395,12 @@ namespace fenroVel
                                     if (drSingle["Train_Deck"].ToString() != "")
                                     {
                                         string[] arrtmpn = drSingle["Train_Deck"].ToString().Split('=');
-                                        if (delTktResult.Where(s => s.Seat_Number == Seat_Number && s.DeckID == arrtmpn[0] && s.DeletedTicketStatus == "unapproved") != null)
+                                        if (delTktResult.Any(s => s.Seat_Number == Seat_Number && s.DeckID == arrtmpn[0] && s.DeletedTicketStatus == "unapproved"))
                                         {
                                             doDelRqst = false;
                                         }
                                     }
-                                    else if (delTktResult.Where(s => s.Seat_Number == Seat_Number && s.DeletedTicketStatus == "unapproved") != null)
+                                    else if (delTktResult.Any(s => s.Seat_Number == Seat_Number && s.DeletedTicketStatus == "unapproved"))
                                     {
                                         doDelRqst = false;
                                     }
