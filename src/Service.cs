@@ -784,7 +784,7 @@ namespace fenroVel
 
                     foreach (var col in ctx.usp_Select_Pickup_Location_fenroVel(intCompanyID, 0, intBranchSubPlaceID))
                     {
-                        if (!string.IsNullOrEmpty(row.AgentVisibleRouteTemplate_ID.ToString()))
+                        if (row != null && !string.IsNullOrEmpty(row.AgentVisibleRouteTemplate_ID.ToString()))
                         {
                             var row1 = ctx.taltevo_SelectAgentVisibleRouteTemplatePurchaseAll(row.AgentVisibleRouteTemplate_ID);
 
