@@ -77,7 +77,7 @@ namespace fenroVel
 
                 var codeIsUsed = CodeIsUsed(dc, code, i, lstCodeUsed);
 
-                if (codeIsUsed)
+                if (codeIsUsed && ConstantTimeEquals(computedCode, code))
                 {
                     IsCodeUsed = "1";
                     break;
@@ -140,6 +140,7 @@ namespace fenroVel
             }
 
             byte[] hash = hmac.ComputeHash(bytes);
+            hmac.Dispose();
 
             int offset = hash[19] & 0xf;
 
