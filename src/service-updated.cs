@@ -62,7 +62,8 @@ namespace fenroVel
                     }
 
 
-                    var db = new EBKDBDataContext();
+                    using (var db = new EBKDBDataContext())
+                    {
 
                     // Get Schedule details
                     var dts = db.usp_Select_Coach_Schedules_CoachSchedule_ID2(order.CoachScheduleID).SingleOrDefault();
@@ -193,6 +194,7 @@ namespace fenroVel
                     status.Balance = ticketCost - totalDownpayment;
 
                     return status;
+                    }
 
                 }
 
