@@ -120,7 +120,7 @@ namespace fenroVel {
 
                     foreach (var dropoffLocation in from a in db.usp_Select_Dropoff_Location_fenroVel(_companyID, 0, _branchSubPlaceID) let PlaceID = a.Place_ID let PlaceName = a.Place_Name let PlaceNameOTH = a.Place_Name_OTH let SubPlaceID = a.SubPlace_ID let SubPlaceName = a.SubPlace_Name let SubPlaceNameOTH = a.SubPlace_Name_OTH select a) {
 
-                        if (!string.IsNullOrEmpty(userData.AgentVisibleRouteTemplate_ID.ToString())) {
+                        if (userData != null && !string.IsNullOrEmpty(userData.AgentVisibleRouteTemplate_ID.ToString())) {
                             var getTemplate = db.taltevo_SelectAgentVisibleRouteTemplatePurchaseAll(userData.AgentVisibleRouteTemplate_ID);
                             if (getTemplate != null) {
                                 bool pass = false;
