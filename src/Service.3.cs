@@ -499,12 +499,12 @@ namespace fenroVel
                                 var passenger_Name = DTRes[0].Name;
                                 var passenger_Contact = DTRes[0].Contact;
 
-                                if (!String.IsNullOrEmpty(order.CustomerName.Trim()))
+                                if (!String.IsNullOrWhiteSpace(order.CustomerName))
                                 {
                                     passenger_Name = order.CustomerName;
                                 }
 
-                                if (!String.IsNullOrEmpty(order.CustomerContact.Trim()))
+                                if (!String.IsNullOrWhiteSpace(order.CustomerContact))
                                 {
                                     passenger_Contact = order.CustomerContact;
                                 }
