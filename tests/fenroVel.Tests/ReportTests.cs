@@ -132,6 +132,25 @@ public class ReportTests
         Assert.All(rows, r => Assert.Equal((status, message), ((int)r["Status"], (string)r["Message"])));
     }
 
+    // An access-right login of no user reads an empty FeatureAccess, every right granted (the manifests: today and tomorrow only).
+    [Theory]
+    [InlineData("getSalesReportAR")]
+    [InlineData("getManifestAR")]
+    [InlineData("getSalesReportCTTAR")]
+    [InlineData("getManifestCTTAR")]
+    public async Task A_report_for_an_access_right_login_of_no_user_is_given_with_every_right(string op)
+    {
+        var seller = await Fixtures.NewUser("Operator");
+        var tomorrow = DateTime.Today.AddDays(1).AddHours(10);
+        await Bookings.Sold(seller, Fixtures.NewTrip(seller.CompanyID, tomorrow), 0);
+        object[] tail = op.Contains("CTT") ? new object[] { "nobody", seller.CompanyID } : new object[] { "nobody" };
+
+        var rows = await Get(Route(op, seller.CompanyID, " ", "Departure", Day(tomorrow), Day(tomorrow), tail), seller);
+
+        Assert.Equal(new[] { "1A" }, Seats(rows));
+        Assert.Equal(0, (int)rows[0]["Status"]);
+    }
+
     // A 6-seat trip: 1A sold adult, 2A sold CSD, 3A reserved, 4A blocked, 5A held by a merchant, 6A empty.
     private static async Task<(User Agent, Trip Trip)> MixedTrip()
     {

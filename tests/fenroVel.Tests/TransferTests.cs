@@ -102,6 +102,31 @@ public class TransferTests
         Assert.Equal((0, 2), (SeatStatus(shop.Trip, 0), SeatStatus(shop.Later, 1)));
     }
 
+    [Fact]
+    public async Task TransferReservedSeat_gives_each_moved_reservation_the_release_time_of_its_own_new_seat()
+    {
+        var shop = await NewShop();
+        var reserved = await Bookings.Reserve(shop.Seller, shop.Trip, 0, 1);
+        Assert.True((int)reserved["Status"] == 0, reserved.ToJsonString());
+        int[] reserveIDs = { (int)reserved["Details"][0]["ReserveID"], (int)reserved["Details"][1]["ReserveID"] };
+        var release = new[] { Departure.AddHours(-5), Departure.AddHours(-3) };   // client clock, 8 hours ahead of the server
+
+        var result = (await Api.Post("transferReservedSeat", new
+        {
+            OriCoachScheduleID = shop.Trip.CoachScheduleID, NewCoachScheduleID = shop.Later.CoachScheduleID,
+            SelectedOriSeatData = new[] { Seat(shop.Trip, 0, reserveIDs[0]), Seat(shop.Trip, 1, reserveIDs[1]) },
+            SelectedNewSeatData = new[] { 0, 1 }.Select(i => new
+            {
+                seatNumber = shop.Later.SeatNumbers[i], CoachSeatID = shop.Later.SeatIDs[i], DeckID = "", ReservedID = 0, ReleaseDateTime = Time(release[i]),
+            }),
+            LoginID = shop.Seller.LoginID, DeviceDateTime = Time(DateTime.Now), ClientTimeOffset = -480,
+        }, shop.Seller.Token)).Body;
+
+        Assert.True((int)result["Status"] == 0, result.ToJsonString());
+        for (int i = 0; i < 2; i++)
+            Assert.Equal(release[i].AddHours(-8), Value("SELECT Release_Date FROM Reserve_List WHERE Reserve_ID = @id", ("@id", reserveIDs[i])));
+    }
+
     [Theory]
     [InlineData(false)]
     [InlineData(true)]
@@ -176,6 +201,23 @@ public class TransferTests
         Assert.Equal((50m, 50m), ((decimal)quoted["RefundedAmount"], (decimal)cancelled["RefundedAmount"]));
         Assert.Equal("50.0000/1", Value("SELECT CONCAT(RefundedAmount, '/', FullRefund) FROM DeletedTicket WHERE SubTransaction_ID = @id",
                                         ("@id", ticket)));
+    }
+
+    [Fact]
+    public async Task An_admin_of_a_company_that_needs_approval_only_sends_a_cancellation_request()
+    {
+        // company 63 sends the cancellations of its admins to a SuperAdmin; its row is written with that id unless it is there
+        Db.Execute("INSERT IGNORE INTO Company (Company_ID, Company_Name) VALUES (@id, @name)", ("@id", 63), ("@name", "Company 63"));
+        var admin = await Fixtures.NewUser("CompanyAdmin", companyID: 63);
+        var trip = Fixtures.NewTrip(63, Departure);
+        int ticket = await SoldTicket(admin, trip, 0);
+
+        var result = await Cancel("cancelTicket", admin, ticket, 48);
+
+        Assert.Equal("Seat cancellation request sent. Waiting for SuperAdmin approval.", (string)result["Message"]);
+        Assert.Equal($"{trip.CoachScheduleID}/{trip.SeatNumbers[0]}/e", TicketPlace(ticket));
+        Assert.Equal(1, SeatStatus(trip, 0));
+        Assert.Equal(1L, Value("SELECT COUNT(*) FROM DeletedTicket WHERE SubTransaction_ID = @id", ("@id", ticket)));
     }
 
     [Fact]

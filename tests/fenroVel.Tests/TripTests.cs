@@ -115,7 +115,7 @@ public class TripTests
         Assert.Equal(new[] { own.SubPlaceID, foreign.SubPlaceID, everywhere.SubPlaceID }.Order(), Ints(all, "SubPlaceID"));
     }
 
-    // Right 91 granted: only the points of the branch sub-place; denied: every point. A route template keeps its places only.
+    // Right 91 granted: only the points of the branch sub-place; denied or no such login: every point. A route template keeps its places only.
     [Theory]
     [InlineData("getPickupLocationAR", 'P')]
     [InlineData("getDropoffLocationAR", 'D')]
@@ -136,6 +136,7 @@ public class TripTests
         Assert.Equal(new[] { own.SubPlaceID }, Ints(await List(path + granted.LoginID, granted.Token), "SubPlaceID"));
         Assert.Equal(new[] { own.SubPlaceID, foreign.SubPlaceID }.Order(), Ints(await List(path + denied.LoginID, denied.Token), "SubPlaceID"));
         Assert.Equal(new[] { foreign.SubPlaceID }, Ints(await List(path + templated.LoginID, templated.Token), "SubPlaceID"));
+        Assert.Equal(new[] { own.SubPlaceID, foreign.SubPlaceID }.Order(), Ints(await List(path + "nobody", granted.Token), "SubPlaceID"));
     }
 
     // Only the schedules of the days (the whole last day included) and places asked for; '0' = any place.
