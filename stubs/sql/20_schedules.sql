@@ -1,4 +1,4 @@
--- 20_schedules.sql: routines that read schedules, seats, sub-places and their settings (issue 5), also
+-- 20_schedules.sql: routines that read schedules, seats, sub-places and their settings, also
 -- the shared readers other areas call (schedule by id / GUID, seats of a schedule, feature control,
 -- down-payment settings, merchant reserves, reserves and sales of a schedule).
 -- Part of the SQL Server stand-in for local runs and tests (the product calls these procedures on
@@ -222,7 +222,7 @@ BEGIN
 END //
 
 -- ---------------------------------------------------------------------------------------
--- Issue 5: companies, pick-up / drop-off points, schedules, seats, coach groups
+-- Companies, pick-up / drop-off points, schedules, seats, coach groups
 -- ---------------------------------------------------------------------------------------
 
 -- The companies a CTT (central ticketing terminal) company sells for.

@@ -1,4 +1,4 @@
--- 40_transfer.sql: routines for seat transfers, refunds and cancellations (issue 7): sequence-trip seat
+-- 40_transfer.sql: routines for seat transfers, refunds and cancellations: sequence-trip seat
 -- blocks, moving a sold ticket or a reservation to another seat/trip with its audit, top-up and surcharge,
 -- the ticket readers of the cancel/refund/transfer jobs, refund rules, cancelling a ticket (status 'd',
 -- deleted-ticket record, refund, seat audit) and the money moved back (deposit, balance, agent rebate).

@@ -1,5 +1,5 @@
 -- 50_tickets.sql: routines for ticket look-ups, ticket search, physical (paper) ticket numbers and
--- check-in (issue 8).
+-- check-in.
 -- Part of the SQL Server stand-in for local runs and tests (the product calls these procedures on
 -- SQL Server). A procedure whose rows the code reads is a PROCEDURE; one whose int it reads is a
 -- FUNCTION. Parameters come in the declared order of EBKDBDataContext, prefixed p_.

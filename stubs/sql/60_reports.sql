@@ -1,4 +1,4 @@
--- 60_reports.sql: routines of the sales reports, manifests and trip sales summaries (issue 9).
+-- 60_reports.sql: routines of the sales reports, manifests and trip sales summaries.
 -- Part of the SQL Server stand-in for local runs and tests (the product calls these procedures on
 -- SQL Server). A procedure whose rows the code reads is a PROCEDURE; one whose int it reads is a
 -- FUNCTION. Parameters come in the declared order of EBKDBDataContext, prefixed p_.

@@ -3,7 +3,7 @@ using System.Security.Cryptography;
 
 namespace fenroVel.Tests;
 
-// Issue 4: device activation codes (OTP), password change, cash-agent balance, activity log, permissions and access rights.
+// Device activation codes (OTP), password change, cash-agent balance, activity log, permissions and access rights.
 public class AccountTests
 {
     private const string Base32 = "ABCDEFGHIJKLMNOPQRSTUVWXYZ234567";

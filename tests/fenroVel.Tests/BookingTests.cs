@@ -2,7 +2,7 @@ using System.Text.Json.Nodes;
 
 namespace fenroVel.Tests;
 
-// Issue 6: reserveSeat, getReservedTicket, getReservedTicketDownpayment, purchaseReservedTicket, purchaseTicket.
+// reserveSeat, getReservedTicket, getReservedTicketDownpayment, purchaseReservedTicket, purchaseTicket.
 public class BookingTests
 {
     private static async Task<(User Seller, Trip Trip)> SellerAndTrip(int seats = 4)

@@ -3,7 +3,7 @@ using System.Text.Json.Nodes;
 
 namespace fenroVel.Tests;
 
-// Issue 9: sales reports, manifests and trip sales summaries, on tickets bought through the service.
+// Sales reports, manifests and trip sales summaries, on tickets bought through the service.
 public class ReportTests
 {
     private static readonly DateTime Departure = DateTime.Today.AddDays(25).AddHours(10);

@@ -3,7 +3,7 @@ using System.Text;
 
 namespace fenroVel.Tests;
 
-// Issue 3: sign-in and its token, places and sub-places, the app event log and the call log.
+// Sign-in and its token, places and sub-places, the app event log and the call log.
 public class SignInTests
 {
     [Fact]

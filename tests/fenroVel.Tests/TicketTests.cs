@@ -3,7 +3,7 @@ using System.Text.Json.Nodes;
 
 namespace fenroVel.Tests;
 
-// Issue 8: ticket look-ups, ticket search, physical ticket numbers and check-in, on tickets bought through the service.
+// Ticket look-ups, ticket search, physical ticket numbers and check-in, on tickets bought through the service.
 public class TicketTests
 {
     // Two seats (1A, 2A) of a new trip bought in one order through purchaseTicket by a new agent, with the

@@ -2,7 +2,7 @@ using System.Text.Json.Nodes;
 
 namespace fenroVel.Tests;
 
-// Issue 7: transferSeat, transferReservedSeat, getRefundAmount and cancelTicket, on tickets bought and seats
+// transferSeat, transferReservedSeat, getRefundAmount and cancelTicket, on tickets bought and seats
 // reserved through the service.
 public class TransferTests
 {

@@ -3,7 +3,7 @@ using System.Text.Json.Nodes;
 
 namespace fenroVel.Tests;
 
-// Issue 5: companies, pick-up / drop-off points, schedules, seats, passengers and coach groups of a trip.
+// Companies, pick-up / drop-off points, schedules, seats, passengers and coach groups of a trip.
 public class TripTests
 {
     private const string ViewAllBranch = "1", OtherBranch = "2";   // ViewAll_BranchID of host/App.config is "1"
