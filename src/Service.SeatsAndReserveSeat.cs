@@ -481,7 +481,7 @@ namespace fenroVel
                     {
                         foreach (var coachSeatID in selectedCoachSeatIds)
                         {
-                            var selectedSeat = selectedSeats.Where(s => s.Coach_Seat_ID == Convert.ToInt32(coachSeatID) && s.Seat_Status == 0).ToList();
+                            var selectedSeat = selectedSeats.Where(s => s.Coach_Seat_ID == Convert.ToInt32(coachSeatID) && s.Seat_Status == (int)SeatStatus.Available).ToList();
 
                             // if selected seat is unavailable
                             if (selectedSeat == null || selectedSeat.Count == 0)

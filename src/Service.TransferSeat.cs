@@ -346,7 +346,7 @@ namespace fenroVel
 
                                 var nsch_seat_after = dc.bkg_Select_CoachSeat_byGUID(ncs.GUID).ToList();
 
-                                var nseat_after = nsch_seat_after.Where(s => s.Seat_Number == nseat.seatNumber && s.Coach_Seat_ID == nseat.CoachSeatID && s.Seat_Status == 0).ToList();
+                                var nseat_after = nsch_seat_after.Where(s => s.Seat_Number == nseat.seatNumber && s.Coach_Seat_ID == nseat.CoachSeatID && s.Seat_Status == (int)SeatStatus.Available).ToList();
 
                                 if (nseat_after.Count == 0)
                                 {
@@ -402,7 +402,7 @@ namespace fenroVel
                                 #region 2. release original seat
                                 var dor = osch_seat_before.Where(s => s.Seat_Number == oseat.seatNumber && s.Coach_Seat_ID == oseat.CoachSeatID).ToList();
 
-                                if (dc.bkg_Update_CoachSeat_byCoachSeatID(oseat.CoachSeatID, 0, new DateTime(1900, 1, 1, 0, 0, 0), details.LoginID, dor[0].Time_Stamp.ToArray()) < 0)
+                                if (dc.bkg_Update_CoachSeat_byCoachSeatID(oseat.CoachSeatID, (int)SeatStatus.Available, new DateTime(1900, 1, 1, 0, 0, 0), details.LoginID, dor[0].Time_Stamp.ToArray()) < 0)
                                 {
                                     returnResult = 1;
                                     break;
