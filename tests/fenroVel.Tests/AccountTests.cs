@@ -75,6 +75,16 @@ public class AccountTests
     }
 
     [Fact]
+    public async Task A_valid_code_whose_digits_were_used_at_another_step_is_accepted()
+    {
+        var user = await Fixtures.NewUser();
+        string code = IssueCode(user.LoginID);
+        Db.Execute("INSERT INTO OTP_CodeUsed (Code, `Interval`) VALUES (@code, @step)", ("@code", code), ("@step", Step(DateTime.UtcNow) - 5));
+
+        Assert.Equal((0, "Verification success!"), await Verify($"verifyUser/{user.LoginID}/{user.Password}/{code}/dev1/60123/gps/0"));
+    }
+
+    [Fact]
     public async Task VerifyUser2_records_a_TALTEVO2_verification_that_VerifyDevice_then_finds()
     {
         var user = await Fixtures.NewUser();
