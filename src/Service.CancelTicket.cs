@@ -264,7 +264,7 @@ namespace fenroVel
                                 seatResult = coachseatResult.Where(s => s.Seat_Number == Seat_Number).ToList();
                             }
 
-                            if (seatResult == null || !seatResult.Any())
+                            if (!seatResult.Any())
                             {
                                 rslt.Status = -12;
                                 rslt.Message = "Seat number not found.";

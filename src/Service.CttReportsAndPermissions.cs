@@ -164,7 +164,7 @@ namespace fenroVel
 
                     bool isReporter = false;
                     List<string> hierarchyUsers = new List<string>();
-                    if (!string.IsNullOrEmpty(taltevoUserId)) {
+                    if (taltevoUser != null) {
                         var data = dc.usp_Select_Agents_TALTEVO(Convert.ToInt32(taltevoUserId), Convert.ToInt32(companyID));
                         foreach (var item in data) {
                             if (!hierarchyUsers.Contains(item.Login_ID))

@@ -165,7 +165,7 @@ namespace fenroVel
                                 seatItem = from s in seatData where s.Seat_Number == seatNumber select s;
                             }
 
-                            if (seatItem == null || !seatItem.Any())
+                            if (!seatItem.Any())
                             {
                                 rtnVal.Status = -12;
                                 rtnVal.Message = "Seat number not found.";

@@ -158,8 +158,7 @@ namespace fenroVel
 
                     string datetimeBlockRelease = "";
                     string dtNewReleaseDate = "";
-                    List<string> lstBlockRelease = new List<string>();
-                    List<string> lstNewReleaseDate = new List<string>();
+                    List<DateTime> lstReserveReleaseDate = new List<DateTime>();
 
                     TransactionOptions to = new TransactionOptions();
                     to.IsolationLevel = IsolationLevel.ReadCommitted;
@@ -188,8 +187,7 @@ namespace fenroVel
                                     datetimeBlockRelease = dtNewReleaseDate;
                                 }
                             }
-                            lstBlockRelease.Add(datetimeBlockRelease);
-                            lstNewReleaseDate.Add(dtNewReleaseDate);
+                            lstReserveReleaseDate.Add(dtNewReleaseDate != "" ? Convert.ToDateTime(dtNewReleaseDate) : datetimeBlockRelease != "" ? Convert.ToDateTime(datetimeBlockRelease) : new DateTime(1900, 1, 1));
 
                             //Train - block seat using for bkg_Update_CoachSeat_byCoachSeatID
                             bool isTrainKL = false;
@@ -297,7 +295,7 @@ namespace fenroVel
                                 seatDetails newseatdata = details.SelectedNewSeatData[index];
                                 List<bkg_Select_Reserve_List_Reserve_IDResult> oldReserveList = edc.bkg_Select_Reserve_List_Reserve_ID(d.ReservedID).ToList();
 
-                                if (edc.bkg_Update_Reserve_List_Reserve_ID4(d.ReservedID, newseatdata.CoachSeatID, newCoachSchedule.GUID, newseatdata.seatNumber, details.LoginID, oldReserveList[0].Time_Stamp.ToArray(), newCoachSchedule.FromSubPlace, newCoachSchedule.ToSubPlace, lstNewScheduleFromSubPlaces[0].SubPlace_Name, lstNewScheduleToSubPlaces[0].SubPlace_Name, details.NewCoachScheduleID, 0, 0, (lstNewReleaseDate[index] != "" ? Convert.ToDateTime(lstNewReleaseDate[index]) : lstBlockRelease[index] != "" ? Convert.ToDateTime(lstBlockRelease[index]) : new DateTime(1900, 1, 1))) < 0)
+                                if (edc.bkg_Update_Reserve_List_Reserve_ID4(d.ReservedID, newseatdata.CoachSeatID, newCoachSchedule.GUID, newseatdata.seatNumber, details.LoginID, oldReserveList[0].Time_Stamp.ToArray(), newCoachSchedule.FromSubPlace, newCoachSchedule.ToSubPlace, lstNewScheduleFromSubPlaces[0].SubPlace_Name, lstNewScheduleToSubPlaces[0].SubPlace_Name, details.NewCoachScheduleID, 0, 0, lstReserveReleaseDate[index]) < 0)
                                 {
                                     Error = 1;
                                     break;
