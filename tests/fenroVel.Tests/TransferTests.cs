@@ -38,12 +38,15 @@ public class TransferTests
     private static object Seat(Trip trip, int i, int reserveID = 0) =>
         new { seatNumber = trip.SeatNumbers[i], CoachSeatID = trip.SeatIDs[i], DeckID = "", ReservedID = reserveID };
 
-    private static async Task<JsonNode> Transfer(string operation, User user, Trip from, int i, Trip to, int j, int reserveID = 0)
+    private static Task<JsonNode> Transfer(string operation, User user, Trip from, int i, Trip to, int j, int reserveID = 0) =>
+        Transfer(operation, user, from, new[] { Seat(from, i, reserveID) }, to, new[] { Seat(to, j) });
+
+    private static async Task<JsonNode> Transfer(string operation, User user, Trip from, object[] oriSeats, Trip to, object[] newSeats)
     {
         var reply = await Api.Post(operation, new
         {
             OriCoachScheduleID = from.CoachScheduleID, NewCoachScheduleID = to.CoachScheduleID,
-            SelectedOriSeatData = new[] { Seat(from, i, reserveID) }, SelectedNewSeatData = new[] { Seat(to, j) },
+            SelectedOriSeatData = oriSeats, SelectedNewSeatData = newSeats,
             LoginID = user.LoginID, DeviceDateTime = Time(DateTime.Now), ClientTimeOffset = -480,
         }, user.Token);
         return reply.Body;
@@ -111,16 +114,12 @@ public class TransferTests
         int[] reserveIDs = { (int)reserved["Details"][0]["ReserveID"], (int)reserved["Details"][1]["ReserveID"] };
         var release = new[] { Departure.AddHours(-5), Departure.AddHours(-3) };   // client clock, 8 hours ahead of the server
 
-        var result = (await Api.Post("transferReservedSeat", new
-        {
-            OriCoachScheduleID = shop.Trip.CoachScheduleID, NewCoachScheduleID = shop.Later.CoachScheduleID,
-            SelectedOriSeatData = new[] { Seat(shop.Trip, 0, reserveIDs[0]), Seat(shop.Trip, 1, reserveIDs[1]) },
-            SelectedNewSeatData = new[] { 0, 1 }.Select(i => new
+        var result = await Transfer("transferReservedSeat", shop.Seller,
+            shop.Trip, new[] { Seat(shop.Trip, 0, reserveIDs[0]), Seat(shop.Trip, 1, reserveIDs[1]) },
+            shop.Later, new[] { 0, 1 }.Select(i => (object)new
             {
                 seatNumber = shop.Later.SeatNumbers[i], CoachSeatID = shop.Later.SeatIDs[i], DeckID = "", ReservedID = 0, ReleaseDateTime = Time(release[i]),
-            }),
-            LoginID = shop.Seller.LoginID, DeviceDateTime = Time(DateTime.Now), ClientTimeOffset = -480,
-        }, shop.Seller.Token)).Body;
+            }).ToArray());
 
         Assert.True((int)result["Status"] == 0, result.ToJsonString());
         for (int i = 0; i < 2; i++)
