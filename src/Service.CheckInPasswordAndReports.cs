@@ -132,18 +132,12 @@ namespace fenroVel
                         {
                             EBKDBDataContext dbEBK = new EBKDBDataContext();
 
-                            if (!String.IsNullOrEmpty(data.LoginID))
+                            var dr = String.IsNullOrEmpty(data.LoginID) ? null : dbEBK.usp_Select_User_Branch_LoginID(data.LoginID).FirstOrDefault();
+                            if (dr == null || GetAccessRight(dr.FeatureAccess, 98) != "1")
                             {
-                                var dr = dbEBK.usp_Select_User_Branch_LoginID(data.LoginID).FirstOrDefault();
-                                if (dr != null)
-                                {
-                                    if (GetAccessRight(dr.FeatureAccess, 98) != "1")
-                                    {
-                                        returnData.Status = -99;
-                                        returnData.Message = "Access denied.";
-                                        return returnData;
-                                    } // if
-                                } // if
+                                returnData.Status = -99;
+                                returnData.Message = "Access denied.";
+                                return returnData;
                             } // if
 
                             int rt = dbEBK.usp_SetCheckInStatusBySubTransID(data.SubTransactionID);

@@ -218,12 +218,14 @@ public class TicketTests
     }
 
     [Fact]
-    public async Task Check_in_fails_without_the_right_a_second_time_and_for_an_unknown_or_cancelled_ticket()
+    public async Task Check_in_fails_without_the_right_or_a_known_login_a_second_time_and_for_an_unknown_or_cancelled_ticket()
     {
         var s = await Buy();
         object CheckIn(int id, string login = null) => new { SubTransactionID = id, LoginID = login ?? s.Seller.LoginID };
         var denied = await Fixtures.NewUser("Agent", Fixtures.Denying(98), s.Seller.CompanyID, s.Seller.BranchID);
         Assert.Equal(-99, (int)(await Post("checkIn", denied, CheckIn(s.SubTransIDs[0], denied.LoginID)))["Status"]);
+        Assert.Equal(-99, (int)(await Post("checkIn", denied, new { SubTransactionID = s.SubTransIDs[0] }))["Status"]);
+        Assert.Equal(-99, (int)(await Post("checkIn", denied, CheckIn(s.SubTransIDs[0], $"nobody{Db.Unique()}")))["Status"]);
         Assert.IsType<DBNull>(Db.Scalar("SELECT AttendanceStatus FROM SubTransactions WHERE SubTransaction_ID = @id", ("@id", s.SubTransIDs[0])));
         Assert.Equal(0, (int)(await Post("checkIn", s.Seller, CheckIn(s.SubTransIDs[0])))["Status"]);
         Assert.Equal(1, (int)(await Post("checkIn", s.Seller, CheckIn(s.SubTransIDs[0])))["Status"]);
