@@ -357,17 +357,13 @@ namespace fenroVel
                 if (flag) {
                     var dc = new EBKDBDataContext();
 
-                    if (!string.IsNullOrEmpty(loginID)) {
-                        var taltevoUser = dc.usp_Select_User_Branch_LoginID(loginID).FirstOrDefault();
+                    var taltevoUser = string.IsNullOrEmpty(loginID) ? null : dc.usp_Select_User_Branch_LoginID(loginID).FirstOrDefault();
 
-                        if (taltevoUser != null) {
-                            if (GetAccessRight(taltevoUser.FeatureAccess, 94) != "1") {
-                                permissionResult.Status = -99;
-                                permissionResult.Message = "Access denied.";
+                    if (taltevoUser == null || GetAccessRight(taltevoUser.FeatureAccess, 94) != "1") {
+                        permissionResult.Status = -99;
+                        permissionResult.Message = "Access denied.";
 
-                                return permissionResult;
-                            }
-                        }
+                        return permissionResult;
                     }
 
                     permissionResult.Status = 0;
@@ -404,17 +400,13 @@ namespace fenroVel
                 if (flag) {
                     var dc = new EBKDBDataContext();
 
-                    if (!string.IsNullOrEmpty(loginID)) {
-                        var taltevoUser = dc.usp_Select_User_Branch_LoginID(loginID).FirstOrDefault();
+                    var taltevoUser = string.IsNullOrEmpty(loginID) ? null : dc.usp_Select_User_Branch_LoginID(loginID).FirstOrDefault();
 
-                        if (taltevoUser != null) {
-                            if (GetAccessRight(taltevoUser.FeatureAccess, 95) != "1") {
-                                permissionResult.Status = -99;
-                                permissionResult.Message = "Access denied.";
+                    if (taltevoUser == null || GetAccessRight(taltevoUser.FeatureAccess, 95) != "1") {
+                        permissionResult.Status = -99;
+                        permissionResult.Message = "Access denied.";
 
-                                return permissionResult;
-                            }
-                        }
+                        return permissionResult;
                     }
 
                     permissionResult.Status = 0;
@@ -451,17 +443,13 @@ namespace fenroVel
                 if (flag) {
                     var dc = new EBKDBDataContext();
 
-                    if (!string.IsNullOrEmpty(loginID)) {
-                        var taltevoUser = dc.usp_Select_User_Branch_LoginID(loginID).FirstOrDefault();
+                    var taltevoUser = string.IsNullOrEmpty(loginID) ? null : dc.usp_Select_User_Branch_LoginID(loginID).FirstOrDefault();
 
-                        if (taltevoUser != null) {
-                            if (GetAccessRight(taltevoUser.FeatureAccess, 99) != "1") {
-                                permissionResult.Status = -99;
-                                permissionResult.Message = "Access denied.";
+                    if (taltevoUser == null || GetAccessRight(taltevoUser.FeatureAccess, 99) != "1") {
+                        permissionResult.Status = -99;
+                        permissionResult.Message = "Access denied.";
 
-                                return permissionResult;
-                            }
-                        }
+                        return permissionResult;
                     }
 
                     permissionResult.Status = 0;
@@ -498,17 +486,13 @@ namespace fenroVel
                 if (flag) {
                     var dc = new EBKDBDataContext();
 
-                    if (!string.IsNullOrEmpty(loginID)) {
-                        var taltevoUser = dc.usp_Select_User_Branch_LoginID(loginID).FirstOrDefault();
+                    var taltevoUser = string.IsNullOrEmpty(loginID) ? null : dc.usp_Select_User_Branch_LoginID(loginID).FirstOrDefault();
 
-                        if (taltevoUser != null) {
-                            if (GetAccessRight(taltevoUser.FeatureAccess, 96) != "1") {
-                                permissionResult.Status = -99;
-                                permissionResult.Message = "Access denied.";
+                    if (taltevoUser == null || GetAccessRight(taltevoUser.FeatureAccess, 96) != "1") {
+                        permissionResult.Status = -99;
+                        permissionResult.Message = "Access denied.";
 
-                                return permissionResult;
-                            }
-                        }
+                        return permissionResult;
                     }
 
                     permissionResult.Status = 0;
@@ -545,17 +529,13 @@ namespace fenroVel
                 if (flag) {
                     var dc = new EBKDBDataContext();
 
-                    if (!string.IsNullOrEmpty(loginID)) {
-                        var taltevoUser = dc.usp_Select_User_Branch_LoginID(loginID).FirstOrDefault();
+                    var taltevoUser = string.IsNullOrEmpty(loginID) ? null : dc.usp_Select_User_Branch_LoginID(loginID).FirstOrDefault();
 
-                        if (taltevoUser != null) {
-                            if (GetAccessRight(taltevoUser.FeatureAccess, 92) != "1") {
-                                permissionResult.Status = -99;
-                                permissionResult.Message = "Access denied.";
+                    if (taltevoUser == null || GetAccessRight(taltevoUser.FeatureAccess, 92) != "1") {
+                        permissionResult.Status = -99;
+                        permissionResult.Message = "Access denied.";
 
-                                return permissionResult;
-                            }
-                        }
+                        return permissionResult;
                     }
 
                     permissionResult.Status = 0;
@@ -592,17 +572,13 @@ namespace fenroVel
                 if (flag) {
                     var dc = new EBKDBDataContext();
 
-                    if (!string.IsNullOrEmpty(loginID)) {
-                        var taltevoUser = dc.usp_Select_User_Branch_LoginID(loginID).FirstOrDefault();
+                    var taltevoUser = string.IsNullOrEmpty(loginID) ? null : dc.usp_Select_User_Branch_LoginID(loginID).FirstOrDefault();
 
-                        if (taltevoUser != null) {
-                            if (GetAccessRight(taltevoUser.FeatureAccess, 89) != "1") {
-                                permissionResult.Status = -99;
-                                permissionResult.Message = "Access denied.";
+                    if (taltevoUser == null || GetAccessRight(taltevoUser.FeatureAccess, 89) != "1") {
+                        permissionResult.Status = -99;
+                        permissionResult.Message = "Access denied.";
 
-                                return permissionResult;
-                            }
-                        }
+                        return permissionResult;
                     }
 
                     permissionResult.Status = 0;

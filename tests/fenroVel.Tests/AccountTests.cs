@@ -192,7 +192,7 @@ public class AccountTests
     [InlineData("getQRCodeScannerPermission", 96)]
     [InlineData("getSearchBookingPermission", 92)]
     [InlineData("getSellTicketPermission", 89)]
-    public async Task A_permission_is_granted_unless_FeatureAccess_denies_its_access_right(string operation, int accessRight)
+    public async Task A_permission_is_granted_only_to_a_known_login_whose_FeatureAccess_does_not_deny_its_access_right(string operation, int accessRight)
     {
         var granted = await Fixtures.NewUser(featureAccess: Fixtures.Denying(accessRight == 89 ? 92 : 89));
         var denied = await Fixtures.NewUser(featureAccess: Fixtures.Denying(accessRight));
@@ -201,6 +201,8 @@ public class AccountTests
         Assert.Equal((0, "Access granted."), ((int)yes.Body["Status"], (string)yes.Body["Message"]));
         var no = await Api.Get($"{operation}/{denied.LoginID}", granted.Token);
         Assert.Equal((-99, "Access denied."), ((int)no.Body["Status"], (string)no.Body["Message"]));
+        var unknown = await Api.Get($"{operation}/nobody{Db.Unique()}", denied.Token);
+        Assert.Equal((-99, "Access denied."), ((int)unknown.Body["Status"], (string)unknown.Body["Message"]));
     }
 
     [Fact]
